@@ -1,0 +1,7 @@
+/// <summary>
+/// Adds no behaviour of its own.
+/// </summary>
+public class CustomDataSerializableObstacleGroupBehavior : CustomDataSerializableBehavior
+{
+
+}
