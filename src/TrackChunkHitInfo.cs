@@ -8,7 +8,7 @@ public struct TrackChunkHitInfo {
 	public float hitDistance;
 	public TrackChunk chunk;
 	public TrackWaypoint waypoint;
-	public float pathTangetDistance;
+	public float pathTangentDistance;
 	public float pathPlaneDistance;
 	public float pathDistanceAbsolute;
 
@@ -16,7 +16,7 @@ public struct TrackChunkHitInfo {
 		chunk = null;
 		hitPlatform = false;
 		hitPoint = hitNormal = hitForward = Vector3.zero;
-		hitDistance = pathPlaneDistance = pathTangetDistance = 0f;
+		hitDistance = pathPlaneDistance = pathTangentDistance = 0f;
 	}
 
 	/// <summary>
